@@ -18,7 +18,7 @@ using System.Xml;
 using System.IO;
 using System.Xml.Serialization;
 using DevComponents.DotNetBar;
-using Dordavio.Utils;
+using Raxp.Utils;
 
 namespace DraftSurvey
 {
@@ -461,7 +461,7 @@ namespace DraftSurvey
 		/// </summary>
 		private void ShowFormNewShip()
 		{
-			FormWizard wiz = new FormWizard();
+			FormNewShip wiz = new FormNewShip();
 			wiz.Text = "Create New Ship";
 			wiz.ShowDialog();
 		}
@@ -492,6 +492,7 @@ namespace DraftSurvey
 		/// </summary>
 		private void LoadSettings()
 		{
+			profile.RootName = "Preferences";
 			registration = profile.GetValue("General","Registration").ToString();
 			bExitAsMinimize = bool.Parse((string)profile.GetValue("General","ExitAsMinimize"));
 			bMinimizeToTray = bool.Parse((string)profile.GetValue("General","MinimizeToTray"));
@@ -515,7 +516,7 @@ namespace DraftSurvey
 		{
 			foreach(Control c in tabControlPanel1.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -523,7 +524,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox1.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -531,7 +532,7 @@ namespace DraftSurvey
 			
 			foreach(Control c in groupBox2.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -539,7 +540,7 @@ namespace DraftSurvey
 			
 			foreach(Control c in groupBox5.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -547,7 +548,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox6.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -555,7 +556,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox7.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -563,7 +564,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox8.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -571,7 +572,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox9.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -579,7 +580,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox10.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -587,7 +588,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox11.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -595,7 +596,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox12.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -603,7 +604,7 @@ namespace DraftSurvey
 
 			foreach(Control c in groupBox13.Controls)
 			{
-				if(c is Dordavio.Utils.MaskedTextBox)
+				if(c is Raxp.Utils.MaskedTextBox)
 				{
 					c.Text ="";
 				}
@@ -612,11 +613,6 @@ namespace DraftSurvey
 		}
 		#endregion
 		#region FormMain Closing/Resize
-		/// <summary>
-		/// registration is kept as text and round-tripped through the General section of the
-		/// settings.
-		/// </summary>
-		public string registration = String.Empty;
 		public eMenu	enMenu;
 		/// <summary>
 		/// idxMenu starts at mnuNew.
@@ -888,18 +884,6 @@ namespace DraftSurvey
 		}
 		#endregion
 		#region member vars
-
-		/// <summary>
-		/// dirty marks unsaved changes and adds an asterisk to the caption. Set it through SetDirty
-		/// so the caption follows.
-		/// </summary>
-		bool dirty;
-
-		/// <summary>
-		/// Path of the open voyage file, where null or empty means untitled. Change it through
-		/// SetFileName so the caption follows.
-		/// </summary>
-		System.String fileName;
 
 		/// <summary>
 		/// Exposes enMenu read-only.

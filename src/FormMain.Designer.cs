@@ -5,7 +5,6 @@ namespace DraftSurvey
     using System.Resources;
     using System.Windows.Forms;
 	using DevComponents.DotNetBar;
-    using Syncfusion.Windows.Forms.Grid.Grouping;
     using Raxp.Utils;
 
     public partial class FormMain : System.Windows.Forms.Form

@@ -11,7 +11,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 
 namespace DraftSurvey
 {
@@ -285,16 +284,6 @@ namespace DraftSurvey
 		private System.Windows.Forms.Label label47;
 		private System.Windows.Forms.Label label48;
 		private System.ComponentModel.IContainer components;
-		/// <summary>
-		/// The tray icon and its context menu. The menu items cover open, about, visit, a separator
-		/// and exit.
-		/// </summary>
-		private Raxp.Utils.IconContextMenu contextMenuTray;
-		private Raxp.Utils.IconMenuItem mnuItemTrayOpen;
-		private Raxp.Utils.IconMenuItem mnuItemAbout;
-		private Raxp.Utils.IconMenuItem mnuItemTrayVisit;
-		private Raxp.Utils.IconMenuItem mnuContextSep2;
-		private Raxp.Utils.IconMenuItem mnuItemTrayExit;
 		private Raxp.Utils.SysTray notifyIcon;
 		private AMS.Profile.Xml profile;
 		/// <summary>
