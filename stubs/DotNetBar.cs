@@ -151,11 +151,12 @@ namespace DevComponents.DotNetBar
 	/// </summary>
 	public class Bar : ToolStrip
 	{
-		internal bool Shown = true;
+		internal bool Shown { get; private set; }
 		internal DotNetBarManager Manager;
 
 		public Bar()
 		{
+			Shown = true;
 			Stretch = true;
 			GripStyle = ToolStripGripStyle.Hidden;
 		}

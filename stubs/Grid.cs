@@ -123,10 +123,12 @@ namespace Syncfusion.Windows.Forms.Grid
 				col.DefaultCellStyle.Format = c.StyleInfo.Format;
 				col.DefaultCellStyle.Alignment = c.StyleInfo.HorizontalAlignment == GridHorizontalAlignment.Right ? DataGridViewContentAlignment.MiddleRight
 					: c.StyleInfo.HorizontalAlignment == GridHorizontalAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
-				col.AutoSizeMode = c.StyleInfo.AutoSize ? DataGridViewAutoSizeColumnMode.AllCells : DataGridViewAutoSizeColumnMode.NotSet;
 				col.SortMode = grid.SortBehavior == GridSortBehavior.None ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
 				grid.Columns.Add(col);
 			}
+			// Sized once all are in: a grid resizing while its rows lack the new cells fails.
+			foreach (GridBoundColumn c in columns)
+				grid.Columns[c.MappingName].AutoSizeMode = c.StyleInfo.AutoSize ? DataGridViewAutoSizeColumnMode.AllCells : DataGridViewAutoSizeColumnMode.NotSet;
 		}
 	}
 
