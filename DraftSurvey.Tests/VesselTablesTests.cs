@@ -1,0 +1,78 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DraftSurvey.Tests
+{
+    public class VesselTablesTests : UiTest
+    {
+        [Fact]
+        public void Create_ship_writes_both_tables_from_the_template()
+        {
+            string dir = Path.Combine(Ships, "Test Ship");
+            FormMain form = Start();
+            try
+            {
+                Click(form, "bCreateShip", f =>
+                {
+                    Assert.Equal(10, Find<DataGridView>(f, "gridParticulars").Rows.Count);
+                    Find<TextBox>(f, "txtName").Text = "Test Ship"; 
+                    Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("Tables were successfully created", DialogResult.OK));
+                });
+                DataSet particulars = new DataSet(), hydrostatic = new DataSet();
+                particulars.ReadXml(Path.Combine(dir, "Particulars.xml"), XmlReadMode.ReadSchema);
+                hydrostatic.ReadXml(Path.Combine(dir, "Hydrostatic.xml"), XmlReadMode.ReadSchema);
+                Assert.Equal("LOA", particulars.Tables["Particulars"].Rows[0]["Name"]);
+                Assert.Equal(typeof(double), hydrostatic.Tables["Hydrostatic"].Columns["Draft"].DataType);
+                Assert.Equal(25, hydrostatic.Tables["Hydrostatic"].Rows.Count);
+            }
+            finally
+            {
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void Create_ship_refuses_an_empty_name_and_an_existing_ship()
+        {
+            FormMain form = Start();
+            Click(form, "bCreateShip", f =>
+                Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("You must fill in Ship's Name", DialogResult.OK),
+                    Reply("Failed to create tables.", DialogResult.OK)));
+            Click(form, "bCreateShip", f =>
+            {
+                Find<TextBox>(f, "txtName").Text = SurveyTests.Vessel;
+                Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("Directory already exists", DialogResult.OK),
+                    Reply("Failed to create tables.", DialogResult.OK));
+            });
+            Assert.Equal(new[] { SurveyTests.Vessel, "Template" }, Directory.GetDirectories(Ships).Select(Path.GetFileName).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void An_edited_particular_is_saved_and_the_survey_reloads_it()
+        {
+            string file = Path.Combine(Ships, SurveyTests.Vessel, "Particulars.xml");
+            string saved = File.ReadAllText(file);
+            FormMain form = Start();
+            try
+            {
+                SurveyTests.SelectVessel(form);
+                Click(form, "bShowParticulars", f =>
+                {
+                    DataGridView grid = Find<DataGridView>(f, "gridData");
+                    Assert.Equal("LBP", grid.Rows[1].Cells[0].Value);
+                    grid.Rows[1].Cells[1].Value = "195.5";
+                    Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("Particulars Table was successfully updated.", DialogResult.OK));
+                });
+                Assert.Equal("195.500", form.Length);
+                Assert.Equal(195.5, new Calculations(SurveyTests.Vessel).lpp);
+            }
+            finally
+            {
+                File.WriteAllText(file, saved);
+            }
+        }
+    }
+}
