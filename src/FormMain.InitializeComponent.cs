@@ -367,7 +367,6 @@ namespace DraftSurvey
 			this.bPrint,
 			this.bExit});
 			this.bFile.Text = "&File";
-			this.bFile.Tooltip = "File menu";
 			// 
 			// bNew
 			// 
@@ -434,7 +433,6 @@ namespace DraftSurvey
 			this.bShowParticulars,
 			this.bShowHydrostatic});
 			this.bSurvey.Text = "&Survey";
-			this.bSurvey.Tooltip = "Survey menu";
 			// 
 			// bCalculate
 			// 
@@ -480,7 +478,6 @@ namespace DraftSurvey
 			this.bShowCalculator,
 			this.bShowNotepad});
 			this.bTools.Text = "&Tools";
-			this.bTools.Tooltip = "Tools menu";
 			// 
 			// bOptions
 			// 
@@ -510,7 +507,6 @@ namespace DraftSurvey
 			this.bPurchase,
 			this.bAbout});
 			this.bHelp.Text = "&Help";
-			this.bHelp.Tooltip = "Help menu";
 			// 
 			// bHelpContents
 			// 
