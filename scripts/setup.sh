@@ -11,9 +11,12 @@ command -v cupsd >/dev/null || need="$need cups"
 [ -e /usr/lib/cups/backend/cups-pdf ] || need="$need printer-driver-cups-pdf"
 if [ -n "$need" ]; then
 	$sudo apt-get update
-	DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y $need
+	$sudo env DEBIAN_FRONTEND=noninteractive apt-get install -y $need
 fi
-pgrep -x cupsd >/dev/null || { $sudo /usr/sbin/cupsd; sleep 1; }
+if ! lpstat -r 2>/dev/null | grep -q "is running"; then
+	$sudo /usr/sbin/cupsd
+	for i in 1 2 3 4 5 6 7 8 9 10; do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 1; done
+fi
 if ! lpstat -d 2>/dev/null | grep -q ': PDF'; then
 	$sudo lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
 	$sudo lpadmin -d PDF
