@@ -28,6 +28,9 @@ namespace DraftSurvey.Tests
         static UiTest()
         {
             mono_runtime_set_main_args(1, new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DraftSurvey.exe") });
+            // The folder the file dialogs open in; without it Mono's dialog opens in the folder it
+            // showed last, a test's folder that is gone by then, and stops on a warning.
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Voyages", "Manual_Calculations"));
         }
 
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), "ds-" + Guid.NewGuid().ToString("N"));

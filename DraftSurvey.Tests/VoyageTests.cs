@@ -55,6 +55,20 @@ namespace DraftSurvey.Tests
         }
 
         [Fact]
+        public void Save_copy_as_keeps_the_open_voyage_and_open_reads_the_copy()
+        {
+            FormMain form = SurveyTests.Loading(Start());
+            string copy = Path.Combine(Dir, "copy.voy");
+            Answer(() => Call(form, "SaveVoyage", FormMain.SaveType.SaveCopyAs), FileName(copy));
+            Assert.EndsWith(" - [ Untitled.voy*]", form.Text);
+
+            FormMain other = Start();
+            Click(other, "bOpen", FileName(copy));
+            Assert.EndsWith(" - [copy.voy]", other.Text);
+            Assert.Equal("49151.167", other.TotalCargo);
+        }
+
+        [Fact]
         public void An_unreadable_file_is_reported_and_the_program_goes_on()
         {
             string file = Path.Combine(Dir, "broken.voy");
