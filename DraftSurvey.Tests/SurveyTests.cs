@@ -7,49 +7,29 @@ namespace DraftSurvey.Tests
     {
         internal const string Vessel = "Baltic Trader";
 
+        static readonly string[] Readings = { "FwdDraftPort", "FwdDraftStbrd", "AftDraftPort", "AftDraftStbrd", "MidDraftPort", "MidDraftStbrd",
+            "Density", "Displacement", "LCF", "TPC", "DMTC", "IFO", "GO", "LO", "BW", "FW" };
+
         /// <summary>
-        /// A light survey (ballast arrival) and a loaded one; figures worked out by hand.
+        /// A light survey (ballast arrival) and a loaded one, in the order of Readings; figures
+        /// worked out by hand.
         /// </summary>
-        internal static void TypeLightSurvey(FormMain form)
-        {
-            form.FwdDraftPort = "4.10"; form.FwdDraftStbrd = "4.14";
-            form.AftDraftPort = "6.80"; form.AftDraftStbrd = "6.84";
-            form.MidDraftPort = "5.40"; form.MidDraftStbrd = "5.44";
-            form.Length = "194"; form.LightShip = "10450"; form.Density = "1.010";
-            form.Displacement = "27500"; form.LCF = "95.4"; form.TPC = "54.2"; form.DMTC = "24";
-            form.IFO = "850"; form.GO = "120"; form.LO = "25"; form.BW = "9500"; form.FW = "240";
-        }
+        static readonly string[] Light = { "4.10", "4.14", "6.80", "6.84", "5.40", "5.44", "1.010", "27500", "95.4", "54.2", "24", "850", "120", "25", "9500", "240" };
+        static readonly string[] Loaded = { "11.90", "11.94", "12.30", "12.34", "12.20", "12.24", "1.020", "67200", "89.9", "56.9", "32", "700", "100", "22", "300", "200" };
 
-        internal static void TypeLoadedSurvey(FormMain form, bool final)
+        /// <summary>
+        /// Types a survey into the initial boxes, with the ship's length and light ship, or into
+        /// the final boxes.
+        /// </summary>
+        static void TypeSurvey(FormMain form, string[] values, bool final)
         {
-            if (final)
+            if (!final)
             {
-                form.FwdDraftPortFinal = "11.90"; form.FwdDraftStbrdFinal = "11.94";
-                form.AftDraftPortFinal = "12.30"; form.AftDraftStbrdFinal = "12.34";
-                form.MidDraftPortFinal = "12.20"; form.MidDraftStbrdFinal = "12.24";
-                form.DensityFinal = "1.020";
-                form.DisplacementFinal = "67200"; form.LCFFinal = "89.9"; form.TPCFinal = "56.9"; form.DMTCFinal = "32";
-                form.IFOFinal = "700"; form.GOFinal = "100"; form.LOFinal = "22"; form.BWFinal = "300"; form.FWFinal = "200";
+                form.Length = "194";
+                form.LightShip = "10450";
             }
-            else
-            {
-                form.FwdDraftPort = "11.90"; form.FwdDraftStbrd = "11.94";
-                form.AftDraftPort = "12.30"; form.AftDraftStbrd = "12.34";
-                form.MidDraftPort = "12.20"; form.MidDraftStbrd = "12.24";
-                form.Length = "194"; form.LightShip = "10450"; form.Density = "1.020";
-                form.Displacement = "67200"; form.LCF = "89.9"; form.TPC = "56.9"; form.DMTC = "32";
-                form.IFO = "700"; form.GO = "100"; form.LO = "22"; form.BW = "300"; form.FW = "200";
-            }
-        }
-
-        static void TypeLightSurveyFinal(FormMain form)
-        {
-            form.FwdDraftPortFinal = "4.10"; form.FwdDraftStbrdFinal = "4.14";
-            form.AftDraftPortFinal = "6.80"; form.AftDraftStbrdFinal = "6.84";
-            form.MidDraftPortFinal = "5.40"; form.MidDraftStbrdFinal = "5.44";
-            form.DensityFinal = "1.010";
-            form.DisplacementFinal = "27500"; form.LCFFinal = "95.4"; form.TPCFinal = "54.2"; form.DMTCFinal = "24";
-            form.IFOFinal = "850"; form.GOFinal = "120"; form.LOFinal = "25"; form.BWFinal = "9500"; form.FWFinal = "240";
+            for (int i = 0; i < Readings.Length; i++)
+                typeof(FormMain).GetProperty(Readings[i] + (final ? "Final" : "")).SetValue(form, values[i]);
         }
 
         /// <summary>
@@ -58,9 +38,9 @@ namespace DraftSurvey.Tests
         /// </summary>
         internal static FormMain Loading(FormMain form)
         {
-            TypeLightSurvey(form);
+            TypeSurvey(form, Light, false);
             Click(form, "bCalculate");
-            TypeLoadedSurvey(form, true);
+            TypeSurvey(form, Loaded, true);
             Click(form, "bCalculate");
             return form;
         }
@@ -103,9 +83,9 @@ namespace DraftSurvey.Tests
         public void Manual_discharging_survey_takes_the_constant_from_the_final_survey()
         {
             FormMain form = Start();
-            TypeLoadedSurvey(form, false);
+            TypeSurvey(form, Loaded, false);
             Click(form, "bCalculate");
-            TypeLightSurveyFinal(form);
+            TypeSurvey(form, Light, true);
             Click(form, "bCalculate");
 
             Assert.Equal("65633.099", form.DisplacementLessDed);
@@ -118,7 +98,7 @@ namespace DraftSurvey.Tests
         public void A_blank_draft_reading_computes_nothing()
         {
             FormMain form = Start();
-            TypeLightSurvey(form);
+            TypeSurvey(form, Light, false);
             form.MidDraftStbrd = "";
             Click(form, "bCalculate");
             Assert.Equal("", form.MeanOfMeanDraft);
