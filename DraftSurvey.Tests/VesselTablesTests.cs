@@ -9,7 +9,7 @@ namespace DraftSurvey.Tests
     public class VesselTablesTests : UiTest
     {
         [Fact]
-        public void Create_ship_writes_both_tables_from_the_template()
+        public void Create_ship_writes_the_tables_from_the_template_and_the_ship_can_be_selected()
         {
             string dir = Path.Combine(Ships, "Test Ship");
             FormMain form = Start();
@@ -27,6 +27,16 @@ namespace DraftSurvey.Tests
                 Assert.Equal("LOA", particulars.Tables["Particulars"].Rows[0]["Name"]);
                 Assert.Equal(typeof(double), hydrostatic.Tables["Hydrostatic"].Columns["Draft"].DataType);
                 Assert.Equal(25, hydrostatic.Tables["Hydrostatic"].Rows.Count);
+                DataSet general = new DataSet();
+                general.ReadXml(Path.Combine(dir, "General.xml"), XmlReadMode.ReadSchema);
+                Assert.Equal("Test Ship", general.Tables["General"].Rows[0]["Value"]);
+
+                Click(form, "bSelectShip", f =>
+                {
+                    Find<ComboBox>(f, "cmbVessel").SelectedItem = "Test Ship";
+                    Find<Button>(f, "btnOK").PerformClick();
+                });
+                Assert.Equal("Test Ship", form.VesselName);
             }
             finally
             {

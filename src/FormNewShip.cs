@@ -1,7 +1,7 @@
 /*
  * Loads a template vessel's particulars and hydrostatic tables from the Ships\Template folder
  * under the startup path, shows them in two editable grids, and saves them under Ships\<ship name>
- * as a new vessel. On load, the template paths are set and PopulateTable reads both XML files into
+ * as a new vessel. On load, the template paths are set and PopulateTable reads them and General into
  * DataSets. It then styles the grid columns and binds each grid to the matching DataTable inside
  * those DataSets. Committed grid edits therefore land in the same DataSets that CreateTables later
  * writes out. On save, the path fields are repointed at the new ship's files.
@@ -58,6 +58,7 @@ namespace DraftSurvey
 		/// </summary>
 		DataSet dsParticulars = null;
 		DataSet dsHydrostatic = null;
+		DataSet dsGeneral = null;
 
 		/// <summary>
 		/// References to the named tables inside the DataSets, not copies, so grid edits reach what
@@ -75,6 +76,7 @@ namespace DraftSurvey
 		/// </summary>
 		public string pathToHydrostatic = "";
 		public string pathToParticulars = "";
+		public string pathToGeneral = "";
 		#endregion
 
 		public FormNewShip()
@@ -355,11 +357,12 @@ namespace DraftSurvey
 				// The paths must be set before PopulateTable, which reads from them.
 				this.pathToParticulars = dir + "Particulars.xml";
 				this.pathToHydrostatic = dir + "Hydrostatic.xml";
+				this.pathToGeneral = dir + "General.xml";
 				this.PopulateTable();
 			}
 			else
 			{
-				MessageBox.Show("Directory doesn't exists:\n" + dir + "\nCreate directory and place 2 files: \nParticulars.xml and Hydrostatic.xml.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("Directory doesn't exists:\n" + dir + "\nCreate directory and place 3 files: \nGeneral.xml, Particulars.xml and Hydrostatic.xml.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -368,11 +371,13 @@ namespace DraftSurvey
 			//получаем таблицы с данными
 			dsParticulars = new DataSet();
 			dsHydrostatic = new DataSet();
+			dsGeneral = new DataSet();
 			// Only IOException is caught here, so other read failures propagate out of Load.
 			try
 			{
 				dsHydrostatic.ReadXml(this.pathToHydrostatic, System.Data.XmlReadMode.ReadSchema);
 				dsParticulars.ReadXml(this.pathToParticulars, XmlReadMode.ReadSchema);
+				dsGeneral.ReadXml(this.pathToGeneral, XmlReadMode.ReadSchema);
 			}
 			catch (IOException e1)
 			{
@@ -436,10 +441,17 @@ namespace DraftSurvey
 					Directory.CreateDirectory(dir);
 					this.pathToParticulars = dir+"\\Particulars.xml";
 					this.pathToHydrostatic = dir+"\\Hydrostatic.xml"; 
+					this.pathToGeneral = dir+"\\General.xml";
 					if (dsParticulars != null)
 						dsParticulars.WriteXml(this.pathToParticulars, System.Data.XmlWriteMode.WriteSchema);
 					if (dsHydrostatic != null) 
 						dsHydrostatic.WriteXml(this.pathToHydrostatic, System.Data.XmlWriteMode.WriteSchema);
+					// Row 0 holds the vessel name, which the survey shows and a saved voyage reopens by.
+					if (dsGeneral != null && dsGeneral.Tables["General"] != null)
+					{
+						dsGeneral.Tables["General"].Rows[0][1] = this.txtName.Text;
+						dsGeneral.WriteXml(this.pathToGeneral, System.Data.XmlWriteMode.WriteSchema);
+					}
 				}
 				else
 				{
