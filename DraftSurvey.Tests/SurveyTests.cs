@@ -106,11 +106,11 @@ namespace DraftSurvey.Tests
             Assert.DoesNotContain("*", form.Text);
         }
 
-        internal static void SelectVessel(FormMain form)
+        internal static void SelectVessel(FormMain form, string vessel = Vessel)
         {
             Click(form, "bSelectShip", f =>
             {
-                Find<ComboBox>(f, "cmbVessel").SelectedItem = Vessel;
+                Find<ComboBox>(f, "cmbVessel").SelectedItem = vessel;
                 Find<Button>(f, "btnOK").PerformClick();
             });
         }

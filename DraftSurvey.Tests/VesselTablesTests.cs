@@ -21,21 +21,16 @@ namespace DraftSurvey.Tests
                     Find<TextBox>(f, "txtName").Text = "Test Ship"; 
                     Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("Tables were successfully created", DialogResult.OK));
                 });
-                DataSet particulars = new DataSet(), hydrostatic = new DataSet();
+                DataSet particulars = new DataSet(), hydrostatic = new DataSet(), general = new DataSet();
                 particulars.ReadXml(Path.Combine(dir, "Particulars.xml"), XmlReadMode.ReadSchema);
                 hydrostatic.ReadXml(Path.Combine(dir, "Hydrostatic.xml"), XmlReadMode.ReadSchema);
+                general.ReadXml(Path.Combine(dir, "General.xml"), XmlReadMode.ReadSchema);
                 Assert.Equal("LOA", particulars.Tables["Particulars"].Rows[0]["Name"]);
                 Assert.Equal(typeof(double), hydrostatic.Tables["Hydrostatic"].Columns["Draft"].DataType);
                 Assert.Equal(25, hydrostatic.Tables["Hydrostatic"].Rows.Count);
-                DataSet general = new DataSet();
-                general.ReadXml(Path.Combine(dir, "General.xml"), XmlReadMode.ReadSchema);
                 Assert.Equal("Test Ship", general.Tables["General"].Rows[0]["Value"]);
 
-                Click(form, "bSelectShip", f =>
-                {
-                    Find<ComboBox>(f, "cmbVessel").SelectedItem = "Test Ship";
-                    Find<Button>(f, "btnOK").PerformClick();
-                });
+                SurveyTests.SelectVessel(form, "Test Ship");
                 Assert.Equal("Test Ship", form.VesselName);
             }
             finally
