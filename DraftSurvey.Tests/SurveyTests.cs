@@ -156,6 +156,7 @@ namespace DraftSurvey.Tests
             Calculations calc = new Calculations(Vessel);
             Assert.Equal(34645.0, calc.CalcDisplacement(6.5), 3);
             Assert.Equal(36012.5, calc.CalcDisplacement(6.75), 3);
+            Assert.Equal(76720.0, calc.CalcDisplacement(14.0), 3);
             Assert.Equal(0.0, calc.CalcDisplacement(15.0));
             Assert.Equal(0.0, calc.CalcDisplacement(1.0));
             Assert.Equal(54.7, calc.CalcTPC(6.75), 3);

@@ -383,8 +383,8 @@ namespace DraftSurvey
         {
             double calcDispl = 0;
             int i;
-            // Stopping at Count − 1 keeps i + 1 in range for the bracketing test.
-            for (i = 0; i < dt.Rows.Count - 1; i++)
+            // The last row is tested for equality too; the bracketing test needs a row after i.
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 // This is an exact double comparison; a draft slightly off a table value falls
                 // through to the bracketing branch, which returns nearly the same figure.
@@ -393,7 +393,7 @@ namespace DraftSurvey
                     calcDispl = (double)dt.Rows[i][2];
                     break;
                 }
-                else if (((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
                 {
                     calcDispl = (double)dt.Rows[i][2] + (((double)dt.Rows[i + 1][2] - (double)dt.Rows[i][2]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
                     break;
@@ -410,14 +410,14 @@ namespace DraftSurvey
         {
             double calcTPC = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count - 1; i++)
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 if ((double)dt.Rows[i][1] == draft)
                 {
                     calcTPC = (double)dt.Rows[i][3];
                     break;
                 }
-                else if (((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
                 {
                     calcTPC = (double)dt.Rows[i][3] + (((double)dt.Rows[i + 1][3] - (double)dt.Rows[i][3]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
                     break;
@@ -434,14 +434,14 @@ namespace DraftSurvey
         {
             double calcMTC = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count - 1; i++)
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 if ((double)dt.Rows[i][1] == draft)
                 {
                     calcMTC = (double)dt.Rows[i][4];
                     break;
                 }
-                else if (((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
                 {
                     calcMTC = (double)dt.Rows[i][4] + (((double)dt.Rows[i + 1][4] - (double)dt.Rows[i][4]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
                     break;
@@ -458,14 +458,14 @@ namespace DraftSurvey
         {
             double calcLCF = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count - 1; i++)
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 if ((double)dt.Rows[i][1] == draft)
                 {
                     calcLCF = (double)dt.Rows[i][5];
                     break;
                 }
-                else if (((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
                 {
                     calcLCF = (double)dt.Rows[i][5] + (((double)dt.Rows[i + 1][5] - (double)dt.Rows[i][5]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
                     break;
@@ -483,14 +483,14 @@ namespace DraftSurvey
         {
             double calcDist = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count - 1; i++)
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 if ((double)dt.Rows[i][1] == draft)
                 {
                     calcDist = (double)dt.Rows[i][6];
                     break;
                 }
-                else if (((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
                 {
                     calcDist = (double)dt.Rows[i][6] + (((double)dt.Rows[i + 1][6] - (double)dt.Rows[i][6]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
                     break;
@@ -508,14 +508,14 @@ namespace DraftSurvey
         {
             double calcDist = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count - 1; i++)
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 if ((double)dt.Rows[i][1] == draft)
                 {
                     calcDist = (double)dt.Rows[i][7];
                     break;
                 }
-                else if (((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
                 {
                     calcDist = (double)dt.Rows[i][7] + (((double)dt.Rows[i + 1][7] - (double)dt.Rows[i][7]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
                     break;
@@ -533,14 +533,14 @@ namespace DraftSurvey
         {
             double calcDist = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count - 1; i++)
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 if ((double)dt.Rows[i][1] == draft)
                 {
                     calcDist = (double)dt.Rows[i][8];
                     break;
                 }
-                else if (((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
                 {
                     calcDist = (double)dt.Rows[i][8] + (((double)dt.Rows[i + 1][8] - (double)dt.Rows[i][8]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
                     break;
