@@ -140,6 +140,9 @@ namespace DraftSurvey.Tests
             Assert.NotEqual(first[0], first[1]);
             Assert.Equal(first[0], second[0]);
             Assert.Equal(first[1], second[1]);
+            // The rule under the titles spans the margins, which are in the page's own units.
+            using (Bitmap page = new Bitmap(new MemoryStream(first[0])))
+                Assert.Contains(Enumerable.Range(0, page.Height), y => Enumerable.Range(0, page.Width).Count(x => page.GetPixel(x, y).GetBrightness() < 0.5f) > page.Width / 2);
         }
     }
 }

@@ -38,11 +38,11 @@ namespace DraftSurvey
         private void OnPrintTReport(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            // Document units scaled by 0.01 are set before anything is measured, so the later
-            // MeasureString, GetHeight and VisibleClipBounds results are all in this same
-            // coordinate space.
-            g.PageUnit = GraphicsUnit.Document;
-            g.PageScale = (float)0.01;
+            // Display units, hundredths of an inch on a printer like the margins and page bounds,
+            // are set before anything is measured, so the later MeasureString, GetHeight and
+            // VisibleClipBounds results are all in this same coordinate space.
+            g.PageUnit = GraphicsUnit.Display;
+            g.PageScale = (float)1;
             Brush b = new SolidBrush(this.ForeColor);
             StringFormat format = new StringFormat();
 
@@ -368,6 +368,13 @@ namespace DraftSurvey
             // f + 3x, between the two value columns.
             g.DrawString("Surveyor(s)", PrintHeadFont, b, f + x, top);
             g.DrawString("/__________________/", PrintHeadFont, b, f + 3 * x, top);
+            // The brush, fonts and format are made anew for each page, so each page releases them.
+            b.Dispose();
+            format.Dispose();
+            PrintTitleFont.Dispose();
+            PrintTextFont.Dispose();
+            PrintTextBFont.Dispose();
+            PrintHeadFont.Dispose();
         }
 
         /// <summary>
@@ -380,8 +387,8 @@ namespace DraftSurvey
         private void OnPrintReport(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            g.PageUnit = GraphicsUnit.Document;
-            g.PageScale = (float)0.01;
+            g.PageUnit = GraphicsUnit.Display;
+            g.PageScale = (float)1;
             Brush b = new SolidBrush(this.ForeColor);
             StringFormat format = new StringFormat();
 
@@ -801,6 +808,13 @@ namespace DraftSurvey
                 g.DrawString("Surveyor(s)", PrintTextBFont, b, f + x, top);
                 g.DrawString("_________________/__________________/", PrintTextBFont, b, f + 2 * x, top);
             }
+            // The brush, fonts and format are made anew for each page, so each page releases them.
+            b.Dispose();
+            format.Dispose();
+            PrintTitleFont.Dispose();
+            PrintTextFont.Dispose();
+            PrintTextBFont.Dispose();
+            PrintHeadFont.Dispose();
         }
     }
 }
