@@ -44,15 +44,37 @@ namespace DraftSurvey.Tests
         {
             FormMain form = Start();
             Click(form, "bCreateShip", f =>
-                Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("You must fill in Ship's Name", DialogResult.OK),
-                    Reply("Failed to create tables.", DialogResult.OK)));
-            Click(form, "bCreateShip", f =>
             {
+                Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("You must fill in Ship's Name", DialogResult.OK),
+                    Reply("Failed to create tables.", DialogResult.OK));
+                // The dialog stays open with what the user typed.
+                Assert.Equal(DialogResult.None, f.DialogResult);
                 Find<TextBox>(f, "txtName").Text = SurveyTests.Vessel;
                 Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("Directory already exists", DialogResult.OK),
                     Reply("Failed to create tables.", DialogResult.OK));
+                Find<Button>(f, "btnCancel").PerformClick();
             });
             Assert.Equal(new[] { SurveyTests.Vessel, "Template" }, Directory.GetDirectories(Ships).Select(Path.GetFileName).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void Save_fails_and_the_table_stays_open_when_the_vessel_folder_is_gone()
+        {
+            string dir = Path.Combine(Ships, "Gone Ship");
+            Directory.CreateDirectory(dir);
+            foreach (string file in Directory.GetFiles(Path.Combine(Ships, SurveyTests.Vessel)))
+                File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            FormMain form = Start();
+            SurveyTests.SelectVessel(form, "Gone Ship");
+            Directory.Delete(dir, true);
+            foreach (string table in new[] { "General", "Hydrostatic" })
+                Click(form, "bShow" + table, f =>
+                {
+                    Find<DataGridView>(f, "gridData").Rows[1].Cells[1].Value = "9";
+                    Answer(() => Find<Button>(f, "btnOK").PerformClick(), Reply("Failed to update " + table + " Table.", DialogResult.OK));
+                    Assert.Equal(DialogResult.None, f.DialogResult);
+                    Find<Button>(f, "btnCancel").PerformClick();
+                });
         }
 
         [Fact]

@@ -149,7 +149,7 @@ namespace DraftSurvey
             this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOK.BtnShape = Raxp.Utils.emunType.BtnShape.Standard;
             this.btnOK.BtnStyle = Raxp.Utils.emunType.XPStyle.Default;
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Location = new System.Drawing.Point(448, 16);
             this.btnOK.Name = "btnOK";
             this.btnOK.TabIndex = 3;
@@ -200,13 +200,16 @@ namespace DraftSurvey
                 gridData.DataSource = dtHydrostatic;
                 // Row 0 and column 0 are headers, so (1, 1) selects the first Numbers cell.
                 gridData.CurrentCell.MoveTo(1, 1);
-                gridData.EndUpdate();
             }
             catch (Exception ex)
             {
                 // Any exception from formatting or binding is shown as full text, and the form
                 // then opens with whatever state the grid reached.
                 MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                gridData.EndUpdate();
             }
         }
 
@@ -344,7 +347,7 @@ namespace DraftSurvey
         /// </summary>
         private bool UpdateTable()
         {
-            if (dsHydrostatic != null)
+            if (dsHydrostatic != null && pathToHydrostatic != "")
                 if (dsHydrostatic.HasChanges())
                 {
                     // WriteSchema embeds the column types, so the Double and Int32 columns load
@@ -353,20 +356,20 @@ namespace DraftSurvey
                     dsHydrostatic.WriteXml(pathToHydrostatic, XmlWriteMode.WriteSchema);
                     return true;
                 }
-            // Reached when dsHydrostatic is null or nothing was edited; both cases lead to the
-            // failure message in btnOK_Click.
+            // Reached when dsHydrostatic is null, when nothing was edited or when the vessel's
+            // folder is missing (the path stays empty); each leads to the failure message in
+            // btnOK_Click.
             return false;
         }
 
         private void btnOK_Click(object sender, System.EventArgs e)
         {
-            // On success the handler closes the form itself. Because btnOK carries
-            // DialogResult.OK, a dialog opened with ShowDialog also closes after the failure
-            // message.
+            // On success the handler closes the form itself with DialogResult.OK. btnOK carries no
+            // DialogResult of its own, so the form stays open after the failure message.
             if (UpdateTable())
             {
                 MessageBox.Show("Hydrostatic Table was successfully updated.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.Close();
+                this.DialogResult = DialogResult.OK;
             }
             else
                 MessageBox.Show("Failed to update Hydrostatic Table.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -427,6 +427,7 @@ namespace DraftSurvey
 			{	
 			    CreateAutoSurvey(currentVessel) ; 
 			}
+			frmParticulars.Dispose();
 		}
 
 		/// <summary>
@@ -440,6 +441,7 @@ namespace DraftSurvey
 			{
 				CreateAutoSurvey(currentVessel);
 			}
+			frmGeneral.Dispose();
 		}
 
 		/// <summary>
@@ -453,6 +455,7 @@ namespace DraftSurvey
 			{
 				CreateAutoSurvey(currentVessel);
 			}
+			frmHydro.Dispose();
 		}
 
 		/// <summary>
@@ -464,6 +467,7 @@ namespace DraftSurvey
 			FormNewShip wiz = new FormNewShip();
 			wiz.Text = "Create New Ship";
 			wiz.ShowDialog();
+			wiz.Dispose();
 		}
 		#endregion
 

@@ -256,7 +256,7 @@ namespace DraftSurvey
 			this.btnOK.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			this.btnOK.BtnShape = Raxp.Utils.emunType.BtnShape.Rectangle;
 			this.btnOK.BtnStyle = Raxp.Utils.emunType.XPStyle.Default;
-			this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnOK.Location = new System.Drawing.Point(560, 8);
 			this.btnOK.Name = "btnOK";
 			this.btnOK.TabIndex = 11;
@@ -416,13 +416,15 @@ namespace DraftSurvey
 				this.gridHydrostatic.DataSource = dtHydrostatic;
 				this.gridHydrostatic.Model.ColWidths.ResizeToFit(GridRangeInfo.Row(0));
 				this.gridHydrostatic.CurrentCell.MoveTo(1,1);
-
-				this.gridHydrostatic.EndUpdate();
-				this.gridParticulars.EndUpdate();
 			}
 			catch(Exception e)
 			{
 				MessageBox.Show(e.ToString());
+			}
+			finally
+			{
+				this.gridHydrostatic.EndUpdate();
+				this.gridParticulars.EndUpdate();
 			}
 		}
 
@@ -431,8 +433,9 @@ namespace DraftSurvey
 			// Ship name "Aurora" with startup path C:\App gives C:\App\Ships\Aurora. The name is
 			// used as typed, without trimming.
 			string dir = Application.StartupPath + "\\Ships\\" + this.txtName.Text;
-			// Only exactly empty text is rejected here.
-			if (this.txtName.Text != "")
+			// Only a plain folder name is taken: empty text, "." or "..", a path separator or a
+			// character that no file name may hold would fail or leave the Ships folder.
+			if (this.txtName.Text.Trim('.') != "" && this.txtName.Text.IndexOfAny(Path.GetInvalidFileNameChars()) < 0 && this.txtName.Text.IndexOfAny(new char[] { '\\', '/' }) < 0)
 			{
 				// An existing folder stops the save before anything is written, so no existing
 				// ship's files are overwritten here.
@@ -461,7 +464,7 @@ namespace DraftSurvey
 			}
 			else
 			{
-				MessageBox.Show("You must fill in Ship's Name", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("You must fill in Ship's Name as a valid folder name", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
 			// Reached only after the folder was created and any loaded DataSets were written.

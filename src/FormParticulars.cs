@@ -102,7 +102,7 @@ namespace DraftSurvey
             this.btnOK.AdjustImageLocation = new System.Drawing.Point(0, 0);
             this.btnOK.BtnShape = Raxp.Utils.emunType.BtnShape.Standard;
             this.btnOK.BtnStyle = Raxp.Utils.emunType.XPStyle.Default;
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Location = new System.Drawing.Point(160, 200);
             this.btnOK.Name = "btnOK";
             this.btnOK.TabIndex = 2;
@@ -156,11 +156,14 @@ namespace DraftSurvey
                 // Row 0 and column 0 are header cells, so (1, 1) puts the cursor on the first Name
                 // cell.
                 gridData.CurrentCell.MoveTo(1, 1);
-                gridData.EndUpdate();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+            }
+            finally
+            {
+                gridData.EndUpdate();
             }
         }
 
@@ -186,7 +189,7 @@ namespace DraftSurvey
         #region Updating Table
         private bool UpdateTable()
         {
-            if (dsParticulars != null)
+            if (dsParticulars != null && pathToParticulars != "")
                 if (dsParticulars.HasChanges())
                 {
                     // WriteSchema embeds the schema, so the column types come back when the file
@@ -195,19 +198,19 @@ namespace DraftSurvey
                     dsParticulars.WriteXml(pathToParticulars, XmlWriteMode.WriteSchema);
                     return true;
                 }
-            // Reached both when dsParticulars is null and when nothing was edited; btnOK_Click shows
-            // the failure message in either case.
+            // Reached when dsParticulars is null, when nothing was edited or when the vessel's folder is
+            // missing (the path stays empty); btnOK_Click shows the failure message in each case.
             return false;
         }
 
         private void btnOK_Click(object sender, System.EventArgs e)
         {
-            // btnOK carries DialogResult.OK, so a dialog opened with ShowDialog also closes after
-            // this handler when the failure branch runs.
+            // btnOK carries no DialogResult: only a successful update sets OK, which closes a
+            // dialog opened with ShowDialog, so after a failure the form stays open.
             if (UpdateTable())
             {
                 MessageBox.Show("Particulars Table was successfully updated.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.Close();
+                this.DialogResult = DialogResult.OK;
             }
             else
                 MessageBox.Show("Failed to update Particulars Table.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
