@@ -1,7 +1,7 @@
 /*
  * Loads one vessel's three XML tables from a folder under the application's start-up directory and
- * answers draft-survey questions from them. The constructor builds the paths and fills dt,
- * dtParticulars and dtGeneral through the three Connect methods. Every property and Calc method
+ * answers draft-survey questions from them. The constructor builds the paths and fills
+ * dtHydrostatic, dtParticulars and dtGeneral through the three Connect methods. Every property and Calc method
  * reads those shared tables again on each call, so nothing works until they are loaded. The vessel
  * properties read fixed row positions, always from column 1. The Calc methods interpolate one
  * hydrostatic column linearly against the draft in column 1, and the three correction methods
@@ -45,7 +45,7 @@ namespace DraftSurvey
         /// the order displacement, TPC, MTC, LCF, then forward, aft and mid distance. The
         /// bracketing search only finds a pair when rows ascend by draft.
         /// </summary>
-        public DataTable dt;
+        public DataTable dtHydrostatic;
         public DataTable dtParticulars;
         public DataTable dtGeneral;
 
@@ -232,7 +232,7 @@ namespace DraftSurvey
             {
                 MessageBox.Show("Fail To Read Data From Directory " + defaultVessel + "\n (" + e.Message + ")", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            dt = dsHydrostatic.Tables["Hydrostatic"];
+            dtHydrostatic = dsHydrostatic.Tables["Hydrostatic"];
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace DraftSurvey
         /// fDistAft −3.0, dFore 8.0, dAft 9.0 gives 2 × (−1) / 185 = −0.0108. The trim is negative
         /// and fDistFore is positive, so the result becomes +0.0108.
         /// </summary>
-        public double CalcCorrectonFwd(double dFore, double dAft)
+        public double CalcCorrectionFwd(double dFore, double dAft)
         {
             double fDistFore, fDistAft, fDistCorrFore;
 
@@ -300,7 +300,7 @@ namespace DraftSurvey
             // Both branches yield −fDistAft, so the denominator works out to lpp + fDistFore −
             // fDistAft.
             double afDistAft = (fDistAft < 0) ? System.Math.Abs(fDistAft) : (fDistAft * -1);
-            fDistCorrFore = ((fDistFore * (((dFore - dAft))))) / ((lpp + fDistFore + afDistAft));
+            fDistCorrFore = (fDistFore * (dFore - dAft)) / (lpp + fDistFore + afDistAft);
             // For negative trim the result is negative when fDistFore is negative and positive
             // otherwise. For zero or positive trim this rule is reversed.
             if (dFore - dAft < 0)
@@ -336,7 +336,7 @@ namespace DraftSurvey
             }
             double afDistAft = (fDistAft < 0) ? System.Math.Abs(fDistAft) : (fDistAft * -1);
 
-            fDistCorrAft = ((fDistAft * (((dFore - dAft))))) / ((lpp + fDistFore + afDistAft));
+            fDistCorrAft = (fDistAft * (dFore - dAft)) / (lpp + fDistFore + afDistAft);
             if (dFore - dAft < 0)
             {
                 fDistCorrAft = (fDistAft < 0) ? fDistCorrAft * -1 : System.Math.Abs(fDistCorrAft);
@@ -361,7 +361,7 @@ namespace DraftSurvey
             fDistMid = CalcDistMidPP(dMid);
 
             double afDistAft = (fDistAft < 0) ? System.Math.Abs(fDistAft) : (fDistAft * -1);
-            fDistCorrMid = (fDistMid * ((dFore - dAft))) / (lpp + fDistFore + afDistAft);
+            fDistCorrMid = (fDistMid * (dFore - dAft)) / (lpp + fDistFore + afDistAft);
             if (dFore - dAft < 0)
             {
                 fDistCorrMid = (fDistMid < 0) ? fDistCorrMid * -1 : System.Math.Abs(fDistCorrMid);
@@ -384,18 +384,18 @@ namespace DraftSurvey
             double calcDispl = 0;
             int i;
             // The last row is tested for equality too; the bracketing test needs a row after i.
-            for (i = 0; i < dt.Rows.Count; i++)
+            for (i = 0; i < dtHydrostatic.Rows.Count; i++)
             {
                 // This is an exact double comparison; a draft slightly off a table value falls
                 // through to the bracketing branch, which returns nearly the same figure.
-                if ((double)dt.Rows[i][1] == draft)
+                if ((double)dtHydrostatic.Rows[i][1] == draft)
                 {
-                    calcDispl = (double)dt.Rows[i][2];
+                    calcDispl = (double)dtHydrostatic.Rows[i][2];
                     break;
                 }
-                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dtHydrostatic.Rows.Count) && ((double)dtHydrostatic.Rows[i][1] < draft) && ((double)dtHydrostatic.Rows[i + 1][1] > draft))
                 {
-                    calcDispl = (double)dt.Rows[i][2] + (((double)dt.Rows[i + 1][2] - (double)dt.Rows[i][2]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
+                    calcDispl = (double)dtHydrostatic.Rows[i][2] + (((double)dtHydrostatic.Rows[i + 1][2] - (double)dtHydrostatic.Rows[i][2]) * (draft - (double)dtHydrostatic.Rows[i][1]) / ((double)dtHydrostatic.Rows[i + 1][1] - (double)dtHydrostatic.Rows[i][1]));
                     break;
                 }
             }
@@ -410,16 +410,16 @@ namespace DraftSurvey
         {
             double calcTPC = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count; i++)
+            for (i = 0; i < dtHydrostatic.Rows.Count; i++)
             {
-                if ((double)dt.Rows[i][1] == draft)
+                if ((double)dtHydrostatic.Rows[i][1] == draft)
                 {
-                    calcTPC = (double)dt.Rows[i][3];
+                    calcTPC = (double)dtHydrostatic.Rows[i][3];
                     break;
                 }
-                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dtHydrostatic.Rows.Count) && ((double)dtHydrostatic.Rows[i][1] < draft) && ((double)dtHydrostatic.Rows[i + 1][1] > draft))
                 {
-                    calcTPC = (double)dt.Rows[i][3] + (((double)dt.Rows[i + 1][3] - (double)dt.Rows[i][3]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
+                    calcTPC = (double)dtHydrostatic.Rows[i][3] + (((double)dtHydrostatic.Rows[i + 1][3] - (double)dtHydrostatic.Rows[i][3]) * (draft - (double)dtHydrostatic.Rows[i][1]) / ((double)dtHydrostatic.Rows[i + 1][1] - (double)dtHydrostatic.Rows[i][1]));
                     break;
                 }
             }
@@ -434,16 +434,16 @@ namespace DraftSurvey
         {
             double calcMTC = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count; i++)
+            for (i = 0; i < dtHydrostatic.Rows.Count; i++)
             {
-                if ((double)dt.Rows[i][1] == draft)
+                if ((double)dtHydrostatic.Rows[i][1] == draft)
                 {
-                    calcMTC = (double)dt.Rows[i][4];
+                    calcMTC = (double)dtHydrostatic.Rows[i][4];
                     break;
                 }
-                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dtHydrostatic.Rows.Count) && ((double)dtHydrostatic.Rows[i][1] < draft) && ((double)dtHydrostatic.Rows[i + 1][1] > draft))
                 {
-                    calcMTC = (double)dt.Rows[i][4] + (((double)dt.Rows[i + 1][4] - (double)dt.Rows[i][4]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
+                    calcMTC = (double)dtHydrostatic.Rows[i][4] + (((double)dtHydrostatic.Rows[i + 1][4] - (double)dtHydrostatic.Rows[i][4]) * (draft - (double)dtHydrostatic.Rows[i][1]) / ((double)dtHydrostatic.Rows[i + 1][1] - (double)dtHydrostatic.Rows[i][1]));
                     break;
                 }
             }
@@ -458,16 +458,16 @@ namespace DraftSurvey
         {
             double calcLCF = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count; i++)
+            for (i = 0; i < dtHydrostatic.Rows.Count; i++)
             {
-                if ((double)dt.Rows[i][1] == draft)
+                if ((double)dtHydrostatic.Rows[i][1] == draft)
                 {
-                    calcLCF = (double)dt.Rows[i][5];
+                    calcLCF = (double)dtHydrostatic.Rows[i][5];
                     break;
                 }
-                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dtHydrostatic.Rows.Count) && ((double)dtHydrostatic.Rows[i][1] < draft) && ((double)dtHydrostatic.Rows[i + 1][1] > draft))
                 {
-                    calcLCF = (double)dt.Rows[i][5] + (((double)dt.Rows[i + 1][5] - (double)dt.Rows[i][5]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
+                    calcLCF = (double)dtHydrostatic.Rows[i][5] + (((double)dtHydrostatic.Rows[i + 1][5] - (double)dtHydrostatic.Rows[i][5]) * (draft - (double)dtHydrostatic.Rows[i][1]) / ((double)dtHydrostatic.Rows[i + 1][1] - (double)dtHydrostatic.Rows[i][1]));
                     break;
                 }
             }
@@ -483,16 +483,16 @@ namespace DraftSurvey
         {
             double calcDist = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count; i++)
+            for (i = 0; i < dtHydrostatic.Rows.Count; i++)
             {
-                if ((double)dt.Rows[i][1] == draft)
+                if ((double)dtHydrostatic.Rows[i][1] == draft)
                 {
-                    calcDist = (double)dt.Rows[i][6];
+                    calcDist = (double)dtHydrostatic.Rows[i][6];
                     break;
                 }
-                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dtHydrostatic.Rows.Count) && ((double)dtHydrostatic.Rows[i][1] < draft) && ((double)dtHydrostatic.Rows[i + 1][1] > draft))
                 {
-                    calcDist = (double)dt.Rows[i][6] + (((double)dt.Rows[i + 1][6] - (double)dt.Rows[i][6]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
+                    calcDist = (double)dtHydrostatic.Rows[i][6] + (((double)dtHydrostatic.Rows[i + 1][6] - (double)dtHydrostatic.Rows[i][6]) * (draft - (double)dtHydrostatic.Rows[i][1]) / ((double)dtHydrostatic.Rows[i + 1][1] - (double)dtHydrostatic.Rows[i][1]));
                     break;
                 }
             }
@@ -508,16 +508,16 @@ namespace DraftSurvey
         {
             double calcDist = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count; i++)
+            for (i = 0; i < dtHydrostatic.Rows.Count; i++)
             {
-                if ((double)dt.Rows[i][1] == draft)
+                if ((double)dtHydrostatic.Rows[i][1] == draft)
                 {
-                    calcDist = (double)dt.Rows[i][7];
+                    calcDist = (double)dtHydrostatic.Rows[i][7];
                     break;
                 }
-                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dtHydrostatic.Rows.Count) && ((double)dtHydrostatic.Rows[i][1] < draft) && ((double)dtHydrostatic.Rows[i + 1][1] > draft))
                 {
-                    calcDist = (double)dt.Rows[i][7] + (((double)dt.Rows[i + 1][7] - (double)dt.Rows[i][7]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
+                    calcDist = (double)dtHydrostatic.Rows[i][7] + (((double)dtHydrostatic.Rows[i + 1][7] - (double)dtHydrostatic.Rows[i][7]) * (draft - (double)dtHydrostatic.Rows[i][1]) / ((double)dtHydrostatic.Rows[i + 1][1] - (double)dtHydrostatic.Rows[i][1]));
                     break;
                 }
             }
@@ -533,16 +533,16 @@ namespace DraftSurvey
         {
             double calcDist = 0;
             int i;
-            for (i = 0; i < dt.Rows.Count; i++)
+            for (i = 0; i < dtHydrostatic.Rows.Count; i++)
             {
-                if ((double)dt.Rows[i][1] == draft)
+                if ((double)dtHydrostatic.Rows[i][1] == draft)
                 {
-                    calcDist = (double)dt.Rows[i][8];
+                    calcDist = (double)dtHydrostatic.Rows[i][8];
                     break;
                 }
-                else if ((i + 1 < dt.Rows.Count) && ((double)dt.Rows[i][1] < draft) && ((double)dt.Rows[i + 1][1] > draft))
+                else if ((i + 1 < dtHydrostatic.Rows.Count) && ((double)dtHydrostatic.Rows[i][1] < draft) && ((double)dtHydrostatic.Rows[i + 1][1] > draft))
                 {
-                    calcDist = (double)dt.Rows[i][8] + (((double)dt.Rows[i + 1][8] - (double)dt.Rows[i][8]) * (draft - (double)dt.Rows[i][1]) / ((double)dt.Rows[i + 1][1] - (double)dt.Rows[i][1]));
+                    calcDist = (double)dtHydrostatic.Rows[i][8] + (((double)dtHydrostatic.Rows[i + 1][8] - (double)dtHydrostatic.Rows[i][8]) * (draft - (double)dtHydrostatic.Rows[i][1]) / ((double)dtHydrostatic.Rows[i + 1][1] - (double)dtHydrostatic.Rows[i][1]));
                     break;
                 }
             }

@@ -190,7 +190,7 @@ namespace DraftSurvey
                 // The three draft corrections are obtained from calc using the uncorrected means.
                 // The midship correction also receives the forward and aft means. The
                 // mean-of-means and hull-deformation steps below match the manual path.
-                double dblFwdDraftCorrection = calc.CalcCorrectonFwd(dblFwdDraftMean, dblAftDraftMean);
+                double dblFwdDraftCorrection = calc.CalcCorrectionFwd(dblFwdDraftMean, dblAftDraftMean);
                 double dblAftDraftCorrection = calc.CalcCorrectionAft(dblFwdDraftMean, dblAftDraftMean);
                 double dblMidDraftCorrection = calc.CalcCorrectionMid(dblFwdDraftMean, dblAftDraftMean, dblMidDraftMean);
                 double dblFwdDraftCorrected = dblFwdDraftMean + dblFwdDraftCorrection;
@@ -443,7 +443,7 @@ namespace DraftSurvey
                 var dblMidDraftStbrd = double.Parse(this.MidDraftStbrdFinal);
                 double dblMidDraftMean = (dblMidDraftPort + dblMidDraftStbrd) / 2.0;
                 // Same calc calls as the initial auto path, fed with the final readings' means.
-                double dblFwdDraftCorrection = calc.CalcCorrectonFwd(dblFwdDraftMean, dblAftDraftMean);
+                double dblFwdDraftCorrection = calc.CalcCorrectionFwd(dblFwdDraftMean, dblAftDraftMean);
                 double dblAftDraftCorrection = calc.CalcCorrectionAft(dblFwdDraftMean, dblAftDraftMean);
                 double dblMidDraftCorrection = calc.CalcCorrectionMid(dblFwdDraftMean, dblAftDraftMean, dblMidDraftMean);
                 double dblFwdDraftCorrected = dblFwdDraftMean + dblFwdDraftCorrection;
