@@ -50,7 +50,6 @@ namespace DraftSurvey
             // Must run after dsGeneral is assigned, because it reads the General table from it.
             PopulateTable();
             gridData.AllowDrop = true;
-            gridData.AllowDrop = true;
 
         }
 
@@ -143,7 +142,6 @@ namespace DraftSurvey
 
         private void PopulateTable()
         {
-            dtGeneral = new DataTable();
             dtGeneral = dsGeneral.Tables["General"];
             try
             {

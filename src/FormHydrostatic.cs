@@ -63,7 +63,6 @@ namespace DraftSurvey
             // Must follow the assignment of dsHydrostatic, which it reads the table from.
             PopulateTable();
             gridData.AllowDrop = true;
-            gridData.AllowDrop = true;
         }
 
         /// <summary>
@@ -186,7 +185,6 @@ namespace DraftSurvey
 
         private void PopulateTable()
         {
-            dtHydrostatic = new DataTable();
             // The table is looked up by name, so the DataSet must contain a table named exactly
             // "Hydrostatic". The indexer returns null when no table has that name.
             dtHydrostatic = dsHydrostatic.Tables["Hydrostatic"];

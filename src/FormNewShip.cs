@@ -385,9 +385,6 @@ namespace DraftSurvey
 				MessageBox.Show("Fail To Read Data From Directory " + defaultVessel + "\n (" + e1.Message + ")", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			//convert dataset tables to datatable
-			dtParticulars = new DataTable();
-			dtHydrostatic = new DataTable();
-
 			// The DataTableCollection indexer returns null when the XML held no table of that
 			// name.
 			dtParticulars = dsParticulars.Tables["Particulars"];
@@ -480,7 +477,7 @@ namespace DraftSurvey
 			//Format Hydrostatic Table
 			GridBoundColumn colNumber = new GridBoundColumn();
 			GridBoundColumn colDraft = new GridBoundColumn();
-			GridBoundColumn colDisplasment = new GridBoundColumn();
+			GridBoundColumn colDisplacement = new GridBoundColumn();
 			GridBoundColumn colTPC = new GridBoundColumn();
 			GridBoundColumn colMTC = new GridBoundColumn(); 
 			GridBoundColumn colLCF = new GridBoundColumn();
@@ -507,14 +504,14 @@ namespace DraftSurvey
 			// F3 shows three decimals, so 7.5 displays as 7.500.
 			colDraft.StyleInfo.Format = "F3";
 
-			colDisplasment.HeaderText = "Displacement [tm]";
-			colDisplasment.MappingName = "Displacement";
-			colDisplasment.StyleInfo.AutoSize =true;
-			colDisplasment.StyleInfo.HorizontalAlignment = Syncfusion.Windows.Forms.Grid.GridHorizontalAlignment.Center;
-			colDisplasment.StyleInfo.CellTipText = "Displacement in [tm]";
-			colDisplasment.StyleInfo.CellValueType = typeof(double);
-			colDisplasment.StyleInfo.Clickable = false;
-			colDisplasment.StyleInfo.Format = "F3";
+			colDisplacement.HeaderText = "Displacement [tm]";
+			colDisplacement.MappingName = "Displacement";
+			colDisplacement.StyleInfo.AutoSize =true;
+			colDisplacement.StyleInfo.HorizontalAlignment = Syncfusion.Windows.Forms.Grid.GridHorizontalAlignment.Center;
+			colDisplacement.StyleInfo.CellTipText = "Displacement in [tm]";
+			colDisplacement.StyleInfo.CellValueType = typeof(double);
+			colDisplacement.StyleInfo.Clickable = false;
+			colDisplacement.StyleInfo.Format = "F3";
 
 			colTPC.HeaderText = "TPC [tm/cm]";
 			colTPC.MappingName = "TPC";
@@ -574,7 +571,7 @@ namespace DraftSurvey
 			gridHydrostatic.GridBoundColumns.AddRange( new GridBoundColumn[]{
 																				colNumber,
 																				colDraft,
-																				colDisplasment,
+																				colDisplacement,
 																				colTPC,
 																				colMTC,
 																				colLCF,

@@ -143,7 +143,6 @@ namespace DraftSurvey
 
         private void PopulateTable()
         {
-            dtParticulars = new DataTable();
             dtParticulars = dsParticulars.Tables["Particulars"];
             try
             {
