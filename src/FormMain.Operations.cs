@@ -183,13 +183,11 @@ namespace DraftSurvey
 				// the using block closes it on both success and failure.
 				using( Stream fstr = new FileStream(fileName,FileMode.Open,FileAccess.Read,FileShare.None) )
 				{
-					Voyage v = new Voyage();
-
 					XmlSerializer xmlSer = new XmlSerializer(typeof(Voyage));
 					// With XmlResolver set to null, the reader does not fetch external DTDs or
 					// entities referenced by the file.
 					XmlReader reader = new XmlTextReader( fstr ) { XmlResolver = null };
-					v = (Voyage)xmlSer.Deserialize(reader);
+					Voyage v = (Voyage)xmlSer.Deserialize(reader);
 					
 					#region Vessel data from Voyage
 					bManualSurvey =  v.bManualSurvey ;
@@ -459,15 +457,15 @@ namespace DraftSurvey
 		}
 
 		/// <summary>
-		/// Runs the new-ship wizard. Its result is not read, and the current survey is left as it
+		/// Runs the new-ship dialog. Its result is not read, and the current survey is left as it
 		/// is.
 		/// </summary>
 		private void ShowFormNewShip()
 		{
-			FormNewShip wiz = new FormNewShip();
-			wiz.Text = "Create New Ship";
-			wiz.ShowDialog();
-			wiz.Dispose();
+			FormNewShip frmNewShip = new FormNewShip();
+			frmNewShip.Text = "Create New Ship";
+			frmNewShip.ShowDialog();
+			frmNewShip.Dispose();
 		}
 		#endregion
 
@@ -480,11 +478,11 @@ namespace DraftSurvey
 			// read them back with bool.Parse.
 			profile.RootName = "Preferences";
 			
-			profile.SetValue("General","Registration",registration.ToString());
+			profile.SetValue("General","Registration",registration);
 			profile.SetValue("General","ExitAsMinimize",bExitAsMinimize.ToString().ToLower());
 			profile.SetValue("General","MinimizeToTray",bMinimizeToTray.ToString().ToLower());
 
-			profile.SetValue("Vessel","DefaultVessel",defaultVessel.ToString());
+			profile.SetValue("Vessel","DefaultVessel",defaultVessel);
 			profile.SetValue("Vessel","Manual",bManual.ToString().ToLower());
 
 		}

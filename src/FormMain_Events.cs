@@ -42,9 +42,8 @@ namespace DraftSurvey
             // are set before anything is measured, so the later MeasureString, GetHeight and
             // VisibleClipBounds results are all in this same coordinate space.
             g.PageUnit = GraphicsUnit.Display;
-            g.PageScale = (float)1;
+            g.PageScale = 1;
             Brush b = new SolidBrush(this.ForeColor);
-            StringFormat format = new StringFormat();
 
             // Font sizes are given in points, so their size on paper stays fixed; only the
             // measured values f and h follow the page unit and scale.
@@ -368,9 +367,8 @@ namespace DraftSurvey
             // f + 3x, between the two value columns.
             g.DrawString("Surveyor(s)", PrintHeadFont, b, f + x, top);
             g.DrawString("/__________________/", PrintHeadFont, b, f + 3 * x, top);
-            // The brush, fonts and format are made anew for each page, so each page releases them.
+            // The brush and fonts are made anew for each page, so each page releases them.
             b.Dispose();
-            format.Dispose();
             PrintTitleFont.Dispose();
             PrintTextFont.Dispose();
             PrintTextBFont.Dispose();
@@ -388,9 +386,8 @@ namespace DraftSurvey
         {
             Graphics g = e.Graphics;
             g.PageUnit = GraphicsUnit.Display;
-            g.PageScale = (float)1;
+            g.PageScale = 1;
             Brush b = new SolidBrush(this.ForeColor);
-            StringFormat format = new StringFormat();
 
             Font PrintTitleFont = new Font("Arial", 14, FontStyle.Bold, GraphicsUnit.Point);
             // The body text is 11 point instead of 10. Because f is measured with this font, every
@@ -808,9 +805,8 @@ namespace DraftSurvey
                 g.DrawString("Surveyor(s)", PrintTextBFont, b, f + x, top);
                 g.DrawString("_________________/__________________/", PrintTextBFont, b, f + 2 * x, top);
             }
-            // The brush, fonts and format are made anew for each page, so each page releases them.
+            // The brush and fonts are made anew for each page, so each page releases them.
             b.Dispose();
-            format.Dispose();
             PrintTitleFont.Dispose();
             PrintTextFont.Dispose();
             PrintTextBFont.Dispose();
