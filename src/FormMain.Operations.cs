@@ -39,11 +39,11 @@ namespace DraftSurvey
 	{
 		#region Operations
 		/// <summary>
-		/// Copies the form's current values into v for saving. Text fields are trimmed, and every
-		/// numeric value is written with the "F3" format using the current culture's decimal
-		/// separator, so 12.3456 is stored as "12.346". Initial and final survey values are kept as
-		/// pairs, the final one carrying the Final suffix, while Constant and TotalCargo have a
-		/// single value each.
+		/// Copies the form's current values into v for saving. Text fields are trimmed. The numeric
+		/// fields pass through string.Format with "F3", but they are strings already, which that
+		/// format leaves as they are, so "12.3456" is stored as typed. Initial and final survey
+		/// values are kept as pairs, the final one carrying the Final suffix, while Constant and
+		/// TotalCargo have a single value each.
 		/// </summary>
 		private void CreateVoyageData( Voyage v )
 		{
